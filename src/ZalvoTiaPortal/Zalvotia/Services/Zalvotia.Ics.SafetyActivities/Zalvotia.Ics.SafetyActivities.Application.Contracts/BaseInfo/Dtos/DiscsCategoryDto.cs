@@ -1,0 +1,19 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.SafetyActivities.BaseInfo.Dtos
+{
+    [Serializable]
+    public class DiscsCategoryDto : FullAuditedEntityDto<Guid>
+    {
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 编号 
+        /// </summary>
+        public string No { get; set; }
+    }
+}

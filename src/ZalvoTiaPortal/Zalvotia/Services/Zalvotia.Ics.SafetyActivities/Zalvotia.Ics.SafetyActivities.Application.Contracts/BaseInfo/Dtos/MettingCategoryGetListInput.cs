@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.SafetyActivities.BaseInfo.Dtos
+{
+    [Serializable]
+    public class MettingCategoryGetListInput : PagedAndSortedResultRequestDto
+    {
+        /// <summary>
+        /// 名称 关键字
+        /// </summary>
+        [DisplayName("MettingCategoryName")]
+        public string? Name { get; set; }
+
+        /// <summary>
+        /// 编号 
+        /// </summary>
+        [DisplayName("MettingCategoryNo")]
+        public string? No { get; set; }
+    }
+}
