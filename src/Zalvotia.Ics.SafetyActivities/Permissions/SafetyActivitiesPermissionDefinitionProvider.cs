@@ -26,7 +26,7 @@ namespace Zalvotia.Ics.SafetyActivities.Permissions
             mettingPermission.AddChild(SafetyActivitiesPermissions.Metting.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
             mettingPermission.AddChild(SafetyActivitiesPermissions.Metting.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
 
-            var teamTrainingVideo = myGroup.AddPermission(SafetyActivitiesPermissions.TeamTraining.Video, L("Permission:TeamTrainingVideo"), multiTenancySide: MultiTenancySides.Both);
+            myGroup.AddPermission(SafetyActivitiesPermissions.TeamTraining.Video, L("Permission:TeamTrainingVideo"), multiTenancySide: MultiTenancySides.Both);
 
             var teamTrainingPermission = myGroup.AddPermission(SafetyActivitiesPermissions.TeamTraining.Default, L("Permission:TeamTraining"), multiTenancySide: MultiTenancySides.Both);
             teamTrainingPermission.AddChild(SafetyActivitiesPermissions.TeamTraining.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
